@@ -23,9 +23,9 @@ namespace Undying
             {
                 _timer = interval;
                 // Integer Random.Range excludes its upper bound, so each index is 0, 1 or 2.
-                animator.SetFloat(IdleIndex, Random.Range(0, 3), 0.2f, Time.deltaTime);
-                animator.SetFloat(WalkIndex, Random.Range(0, 3), 0.2f, Time.deltaTime);
-                animator.SetFloat(RunIndex, Random.Range(0, 3), 0.2f, Time.deltaTime);
+                animator.SetFloat(IdleIndex, Random.Range(0, 3));
+                animator.SetFloat(WalkIndex, Random.Range(0, 3));
+                animator.SetFloat(RunIndex, Random.Range(0, 3));
             }
         }
 

@@ -13,8 +13,7 @@ namespace UnityEngine
     {
         public static int StringToHash(string name) => name.GetHashCode();
 
-        // The engine's damping is not modelled: the value is kept as given.
-        public void SetFloat(int id, float value, float dampTime, float deltaTime) => floats[id] = value;
+        public void SetFloat(int id, float value) => floats[id] = value;
 
         public readonly System.Collections.Generic.Dictionary<int, float> floats = new();
     }
